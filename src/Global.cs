@@ -1,0 +1,4 @@
+using System.Web;
+
+public class Global : HttpApplication {
+}
