@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+<html><body>Public area</body></html>
