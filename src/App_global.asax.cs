@@ -28,7 +28,7 @@ namespace ASP {
             if (context.Response.Status.Substring(0, 3).Equals("401")) {
                 context.Response.ClearContent();
                 // The 401 status stays; only the body is replaced by a navigating script.
-                context.Response.Write("<script language='javascript'>self.location='PublicArea/Index1.aspx';</script>");
+                context.Response.Write("<script language='javascript'>self.location='" + VirtualPathUtility.ToAbsolute("~/PublicArea/Index1.aspx") + "';</script>");
             }
         }
     }
