@@ -13,9 +13,11 @@ namespace ASP {
             Exception exception = Server.GetLastError();
             // Errors with no inner exception fall through to the default error handling.
             if ((exception != null) && (exception.InnerException != null)) {
-                Session["Exception"] = exception;
-                // Keeps only the last path segment, so "/app/Orders.aspx" stores "Orders.aspx".
-                Session["PageName"] = Convert.ToString(Request.Url.Segments[Request.Url.Segments.Length - 1]);
+                if (Context.Session != null) {
+                    Session["Exception"] = exception;
+                    // Keeps only the last path segment, so "/app/Orders.aspx" stores "Orders.aspx".
+                    Session["PageName"] = Convert.ToString(Request.Url.Segments[Request.Url.Segments.Length - 1]);
+                }
                 // Without clearing the error, ASP.NET renders its own error page instead of
                 // following the redirect.
                 Server.ClearError();
