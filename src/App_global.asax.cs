@@ -49,7 +49,7 @@ namespace __ASP {
         /// Uses a configured WebObjectActivator if present, otherwise constructs directly.
         /// </summary>
         private static object Create_ASP_global_asax() {
-            System.IServiceProvider service = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider service = System.Web.HttpRuntime.WebObjectActivator;
             if ((service != null)) {
                 return service.GetService(typeof(ASP.global_asax));
             }
