@@ -16,7 +16,7 @@ namespace ASP {
                 if (Context.Session != null) {
                     Session["Exception"] = exception;
                     // Keeps only the last path segment, so "/app/Orders.aspx" stores "Orders.aspx".
-                    Session["PageName"] = Convert.ToString(Request.Url.Segments[Request.Url.Segments.Length - 1]);
+                    Session["PageName"] = Request.Url.Segments[Request.Url.Segments.Length - 1];
                 }
                 // Without clearing the error, ASP.NET renders its own error page instead of
                 // following the redirect.
